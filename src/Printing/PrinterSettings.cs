@@ -557,7 +557,7 @@ namespace Obrotro.GroupPolicy.GpfxObjects.Printing
                     if (kvp.Value != null)
                     {
                         sb.AppendFormat(",paperSize={0}", (int)kvp.Key);
-                        PaperSize = kvp.Key;
+                        _paperSize = kvp.Key;
                     }
                 }
 

@@ -44,6 +44,7 @@ namespace Obrotro.GroupPolicy.GpfxObjects.Tests
             Assert.Equal("a4", settings.FormName);
             Assert.True(settings.OverrideFormName);
             Assert.False(settings.OverridePaperSize);
+            Assert.Equal(PaperSize.Letter, settings.PaperSize);
         }
 
         [Fact]

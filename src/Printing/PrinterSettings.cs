@@ -539,6 +539,7 @@ namespace Obrotro.GroupPolicy.GpfxObjects.Printing
 
             if (OverridePaperSize || OverrideFormName)
             {
+                PaperSize paperSize = PaperSize;
                 if (OverridePaperSize)
                 {
                     sb.AppendFormat(",paperSize={0}", (int)PaperSize);
@@ -557,12 +558,12 @@ namespace Obrotro.GroupPolicy.GpfxObjects.Printing
                     if (kvp.Value != null)
                     {
                         sb.AppendFormat(",paperSize={0}", (int)kvp.Key);
-                        _paperSize = kvp.Key;
+                        paperSize = kvp.Key;
                     }
                 }
 
                 string value;
-                if (AllPaperSizes.TryGetValue(PaperSize, out value) && value.Equals(FormName, StringComparison.CurrentCultureIgnoreCase))
+                if (AllPaperSizes.TryGetValue(paperSize, out value) && value.Equals(FormName, StringComparison.CurrentCultureIgnoreCase))
                 {
                     // When the form name matches the predefined name, the table's spelling is
                     // written rather than the caller's casing.

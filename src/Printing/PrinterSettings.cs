@@ -529,7 +529,7 @@ namespace Obrotro.GroupPolicy.GpfxObjects.Printing
             if (OverrideOrientation)
             {
                 // Any orientation other than Landscape is written as "portrait", which
-                // ParseParameter maps back to 0.
+                // ParseParameter maps back to Portrait.
                 sb.AppendFormat(",orientation={0}", (Orientation == PrintOrientation.Landscape ? "landscape" : "portrait"));
             }
             if (OverrideDuplex)
@@ -630,9 +630,9 @@ namespace Obrotro.GroupPolicy.GpfxObjects.Printing
                     }
                     break;
                 case "yresolution": YResolution = (short)intVal; break;
-                // Only the exact lowercase "portrait" yields 0. Every other value, including
-                // "Portrait", becomes 1.
-                case "orientation": Orientation = (PrintOrientation)(strVal == "portrait" ? 0 : 1); break;
+                // Only the exact lowercase "portrait" yields Portrait. Every other value, including
+                // "Portrait", becomes Landscape.
+                case "orientation": Orientation = strVal == "portrait" ? PrintOrientation.Portrait : PrintOrientation.Landscape; break;
                 case "duplex": Duplex = (PrintDuplex)intVal; break;
                 case "formname":
                     {
